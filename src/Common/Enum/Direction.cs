@@ -1,0 +1,11 @@
+namespace ConvoiCanard.Common.Enum
+{
+    /// <summary>
+    /// Chosen by the left and right buttons for convoy moves.
+    /// </summary>
+    public enum Direction
+    {
+        Gauche,
+        Droite
+    }
+}

@@ -1,0 +1,11 @@
+namespace ConvoiCanard.Common.Enum
+{
+    /// <summary>
+    /// Values are cast from dialog ints, so member order matters.
+    /// </summary>
+    public enum ObstacleType
+    {
+        ObstacleFixe,
+        ObstacleMobile
+    }
+}
