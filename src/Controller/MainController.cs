@@ -132,6 +132,11 @@ namespace ConvoiCanard.Controller
 
         public void SupprimerObstacle()
         {
+            _routeBefore = _route.Clone() as Route;
+            var obstacles = _route.TraveeList[_view.GetSelectedTraveeIndex()].ObstacleList;
+            if (obstacles != null && obstacles.Count > 0)
+                obstacles.RemoveAt(obstacles.Count - 1);
+            _view.UpdateView(_route);
         }
 
         public void AjouterCanard(CanardType type)
