@@ -11,18 +11,20 @@ namespace ConvoiCanard.Model
         public Canard  MamanCanard { get; set; }
 
         #region Constructors
-        public Convoi() { }
+        /// <summary>
+        /// A new convoi spaces its ducks by 3, the spacing the collision check counts on.
+        /// </summary>
+        public Convoi() { Espacement = 3; }
 
         /// <summary>
-        /// Copy constructor used when cloning or moving a convoi; MamanCanard is not copied and
-        /// Espacement is set to 3 rather than copied.
+        /// Copy constructor used when cloning or moving a convoi; MamanCanard is not copied.
         /// </summary>
         public Convoi(Convoi convoi)
         {
             if (convoi != null)
             {
                 PositionX = convoi.PositionX;
-                Espacement = 3;
+                Espacement = convoi.Espacement;
                 if (convoi.CanardList != null)
                 {
                     CanardList = new List<Canard>();

@@ -60,13 +60,10 @@ namespace ConvoiCanard.Model
         public TraveeEnAsphalte() { EstMouillee = false; }
 
         /// <summary>
-        /// Copies only the convoi and wetness; obstacles and TailleX are not carried into the
-        /// clone, so a rollback loses them for this surface.
+        /// Copies all that the base copy does: convoi, wetness and obstacles.
         /// </summary>
-        public TraveeEnAsphalte(TraveeEnAsphalte travee) 
+        public TraveeEnAsphalte(TraveeEnAsphalte travee) : base(travee)
         {
-            Convoi = travee.Convoi != null ? new Convoi(travee.Convoi): null;
-            EstMouillee = travee.EstMouillee;
         }
         #endregion
     }
@@ -83,12 +80,10 @@ namespace ConvoiCanard.Model
         public TraveeEnGarnotte() { EstMouillee = false; }
 
         /// <summary>
-        /// Same as the asphalt copy: obstacles are not copied, so they disappear after a clone.
+        /// Same as the asphalt copy: all that the base copy does.
         /// </summary>
-        public TraveeEnGarnotte( TraveeEnGarnotte travee)
+        public TraveeEnGarnotte( TraveeEnGarnotte travee) : base(travee)
         {
-            Convoi = travee.Convoi != null ? new Convoi(travee.Convoi) : null;
-            EstMouillee = travee.EstMouillee;
         }
         #endregion
     }
