@@ -233,9 +233,12 @@ namespace ConvoiCanard.View
         {
             if (treeView1.SelectedNode != null)
             {
-                // Index is relative to the node's parent, so a selected convoy, duck or obstacle
-                // gives its position among its siblings.
-                return treeView1.SelectedNode.Index;
+                // A selected convoy, duck or obstacle stands for the span it belongs to, the node
+                // at level 1; the root "Route" node gives 0.
+                var node = treeView1.SelectedNode;
+                while (node.Level > 1)
+                    node = node.Parent;
+                return node.Index;
             }
 
             // With nothing selected, the first travee is assumed.
