@@ -28,9 +28,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void AjouterTravee_ShowsItsTypeAndWetness()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Garnotte, true);
+            var view = Road(TraveeType.Garnotte, true, out var controller);
             controller.AjouterTravee(TraveeType.Asphalte, false);
             Assert.Equal("Route(TraveeEnGarnotte mouillée,TraveeEnAsphalte sec)", Tree(view));
         }
@@ -38,9 +36,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SupprimerTravee_RemovesTheLastSpan()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterTravee(TraveeType.Asphalte, true);
             controller.SupprimerTravee();
             Assert.Equal("Route(Travee sec)", Tree(view));
@@ -49,9 +45,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void AjouterConvoi_PutsTheConvoiOnTheSpan()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterConvoi();
             Assert.Equal("Route(Travee sec(Convoi))", Tree(view));
         }
@@ -59,9 +53,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SupprimerConvoi_RemovesTheConvoi()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterConvoi();
             controller.SupprimerConvoi();
             Assert.Equal("Route(Travee sec)", Tree(view));
@@ -70,9 +62,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void AjouterCanard_PutsTheDuckInTheConvoi()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterConvoi();
             controller.AjouterCanard(CanardType.CanardEnPlastique);
             Assert.Equal("Route(Travee sec(Convoi(CanardEnPlastique)))", Tree(view));
@@ -81,9 +71,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SupprimerCanard_RemovesTheLastDuck()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterConvoi();
             controller.AjouterCanard(CanardType.Canard);
             controller.AjouterCanard(CanardType.CanardEnSurpoid);
@@ -94,9 +82,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void Arrows_MoveTheConvoiAndListTheEnds()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterTravee(TraveeType.Asphalte, false);
             controller.AjouterConvoi();
             controller.AjouterCanard(CanardType.Canard);
@@ -115,9 +101,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void AjouterObstacle_ShowsItsTypeAndPosition()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterObstacle(ObstacleType.ObstacleFixe, 3);
             controller.AjouterObstacle(ObstacleType.ObstacleMobile, 7);
             Assert.Equal("Route(Travee sec(ObstacleFixe3,ObstacleMobile0))", Tree(view));
@@ -126,9 +110,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SupprimerObstacle_RemovesTheLastObstacle()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterObstacle(ObstacleType.ObstacleFixe, 2);
             controller.AjouterObstacle(ObstacleType.ObstacleFixe, 4);
             controller.SupprimerObstacle();
@@ -138,10 +120,8 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SelectedChildNode_ActsOnItsSpan()
         {
-            var view = Create(out var controller);
+            var view = Road(TraveeType.Normal, false, out var controller);
             var tree = TreeView(view);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Normal, false);
             controller.AjouterTravee(TraveeType.Normal, true);
             tree.SelectedNode = tree.Nodes[0].Nodes[1];
             controller.AjouterObstacle(ObstacleType.ObstacleFixe, 3);

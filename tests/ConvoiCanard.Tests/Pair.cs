@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using ConvoiCanard.Common.Enum;
 using ConvoiCanard.Controller;
 using ConvoiCanard.Model;
 using ConvoiCanard.View;
@@ -19,6 +20,15 @@ namespace ConvoiCanard.Tests
         {
             var view = new MainView();
             controller = new MainController(view, new Route());
+            return view;
+        }
+
+        /// <summary>A road with one span, as the user builds it first.</summary>
+        public static MainView Road(TraveeType type, bool mouillee, out MainController controller)
+        {
+            var view = Create(out controller);
+            controller.AjouterRoute();
+            controller.AjouterTravee(type, mouillee);
             return view;
         }
 

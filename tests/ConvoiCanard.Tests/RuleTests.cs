@@ -11,9 +11,7 @@ namespace ConvoiCanard.Tests
     {
         static MainView ConvoiOn(TraveeType type, bool mouillee, out MainController controller)
         {
-            var view = Create(out controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(type, mouillee);
+            var view = Road(type, mouillee, out controller);
             controller.AjouterConvoi();
             return view;
         }
@@ -73,9 +71,7 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void RefusedChangeOnGravel_KeepsTheObstacles()
         {
-            var view = Create(out var controller);
-            controller.AjouterRoute();
-            controller.AjouterTravee(TraveeType.Garnotte, false);
+            var view = Road(TraveeType.Garnotte, false, out var controller);
             controller.AjouterObstacle(ObstacleType.ObstacleFixe, 10);
             controller.AjouterConvoi();
             AssertRefused(view, () => controller.AjouterCanard(CanardType.CanardEnSurpoid), "Canard en surpoid sur route en garnotte interdit!");
