@@ -166,9 +166,8 @@ namespace ConvoiCanard.Controller
         public void SupprimerCanard()
         {
             _routeBefore = _route.Clone() as Route;
-            // Find returns null when no convoi has ducks, so the .Convoi access throws before the
-            // null check below.
-            var convoi = _route.TraveeList.Find(x => x.Convoi != null && x.Convoi.CanardList != null && x.Convoi.CanardList.Count > 0).Convoi.CanardList;
+            // Find returns null when no convoi has ducks; nothing is removed then.
+            var convoi = _route.TraveeList.Find(x => x.Convoi != null && x.Convoi.CanardList != null && x.Convoi.CanardList.Count > 0)?.Convoi.CanardList;
             if (convoi != null)
                 convoi.RemoveAt(convoi.Count - 1);
 
@@ -253,7 +252,7 @@ namespace ConvoiCanard.Controller
         {
            var indexActuel = _route.TraveeList.FindIndex(x => x.Convoi != null);
             int size = _route.TraveeList.Count;
-            if (indexActuel + 1 >= size)
+            if (indexActuel < 0 || indexActuel + 1 >= size)
                 return "pas de travée a droite!!!! ";
             return "";
         }
@@ -265,7 +264,7 @@ namespace ConvoiCanard.Controller
                 if (_route.TraveeList.Any(x => x.Convoi != null && x.ObstacleList != null && x.Convoi.CanardList != null))
                 {
                     var travee =
-                        _route.TraveeList.Find(x => x.Convoi != null);
+                        _route.TraveeList.Find(x => x.Convoi != null && x.ObstacleList != null && x.Convoi.CanardList != null);
                     IEnumerable<int> listobstaclesPositionsX =
                         travee.ObstacleList.Select(x => x.PositionX);
                     // Occupied length is duck count times spacing; 2 ducks with Espacement 3 cover

@@ -41,7 +41,7 @@ namespace ConvoiCanard.Model
             }
         }
 
-        public Route() { }
+        public Route() { TraveeList = new List<Travee>(); }
 
         #endregion
         public void ChangementTravee(Convoi convoi, Travee travee) { }

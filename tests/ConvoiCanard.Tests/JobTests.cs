@@ -14,15 +14,22 @@ namespace ConvoiCanard.Tests
             var view = Create(out _);
             var enabled = view.Controls.OfType<Button>().Where(b => b.Enabled).Select(b => b.Name).OrderBy(n => n);
             Assert.Equal(new[] { "buttonAjouterRoute", "buttonDroite", "buttonGauche" }, enabled);
+            view.Show();
+            Click(view, "buttonDroite");
+            Assert.Equal("pas de travée a droite!!!! ", List(view)[0]);
+            view.Close();
         }
 
         [Fact]
         public void AjouterRoute_ShowsRouteAndEnablesAjouterTravee()
         {
-            var view = Create(out var controller);
+            // A new road replaces one that had a convoi.
+            var view = Road(TraveeType.Normal, false, out var controller);
+            controller.AjouterConvoi();
             controller.AjouterRoute();
             Assert.Equal("Route", Tree(view));
             Assert.True(view.Controls.Find("buttonAjouteTravee", true)[0].Enabled);
+            Assert.False(view.Controls.Find("buttonSupprimerConvoi", true)[0].Enabled);
         }
 
         [Fact]
@@ -77,6 +84,9 @@ namespace ConvoiCanard.Tests
             controller.AjouterCanard(CanardType.CanardEnSurpoid);
             controller.SupprimerCanard();
             Assert.Equal("Route(Travee sec(Convoi(Canard)))", Tree(view));
+            controller.SupprimerCanard();
+            controller.SupprimerCanard();
+            Assert.Equal("Route(Travee sec(Convoi))", Tree(view));
         }
 
         [Fact]
@@ -84,9 +94,11 @@ namespace ConvoiCanard.Tests
         {
             var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterTravee(TraveeType.Asphalte, false);
+            view.Show();
+            Click(view, "buttonDroite");
+            Assert.Equal("pas de travée a droite!!!! ", List(view)[0]);
             controller.AjouterConvoi();
             controller.AjouterCanard(CanardType.Canard);
-            view.Show();
             Click(view, "buttonDroite");
             Assert.Equal("Route(Travee sec,TraveeEnAsphalte sec(Convoi(Canard)))", Tree(view));
             Click(view, "buttonDroite");

@@ -50,10 +50,16 @@ namespace ConvoiCanard.Tests
         [Fact]
         public void SecondConvoi_IsRefused()
         {
-            var view = ConvoiOn(TraveeType.Normal, false, out var controller);
+            // The first convoi, with a duck and an obstacle, is on the second span.
+            var view = Road(TraveeType.Normal, false, out var controller);
             controller.AjouterTravee(TraveeType.Normal, false);
             var tree = TreeView(view);
             tree.SelectedNode = tree.Nodes[0].Nodes[1];
+            controller.AjouterConvoi();
+            tree.SelectedNode = tree.Nodes[0].Nodes[1];
+            controller.AjouterObstacle(ObstacleType.ObstacleFixe, 10);
+            controller.AjouterCanard(CanardType.Canard);
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
             AssertRefused(view, () => controller.AjouterConvoi(), "Un seul convoi par route!!!");
         }
 
