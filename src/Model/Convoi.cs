@@ -17,7 +17,7 @@ namespace ConvoiCanard.Model
         public Convoi() { Espacement = 3; }
 
         /// <summary>
-        /// Copy constructor used when cloning or moving a convoi; MamanCanard is not copied.
+        /// Copy constructor used when cloning or moving a convoi; MamanCanard is kept.
         /// </summary>
         public Convoi(Convoi convoi)
         {
@@ -25,6 +25,7 @@ namespace ConvoiCanard.Model
             {
                 PositionX = convoi.PositionX;
                 Espacement = convoi.Espacement;
+                MamanCanard = convoi.MamanCanard;
                 if (convoi.CanardList != null)
                 {
                     CanardList = new List<Canard>();

@@ -18,12 +18,13 @@ namespace ConvoiCanard.Model
 
         /// <summary>
         /// Copies convoi and obstacles by building new objects, so edits to the copy never reach
-        /// the source span; TailleX is not copied.
+        /// the source span.
         /// </summary>
         public Travee(Travee travee)
         {
             Convoi = travee.Convoi != null ? new Convoi(travee.Convoi): null;
             EstMouillee = travee.EstMouillee;
+            TailleX = travee.TailleX;
             if (travee.ObstacleList != null)
             {
                 ObstacleList = new List<Obstacle>();
@@ -60,7 +61,7 @@ namespace ConvoiCanard.Model
         public TraveeEnAsphalte() { EstMouillee = false; }
 
         /// <summary>
-        /// Copies all that the base copy does: convoi, wetness and obstacles.
+        /// Copies all that the base copy does: convoi, wetness, size and obstacles.
         /// </summary>
         public TraveeEnAsphalte(TraveeEnAsphalte travee) : base(travee)
         {
