@@ -60,7 +60,7 @@ namespace ConvoiCanard.View
             this.buttonSupprimerTravee.TabIndex = 3;
             this.buttonSupprimerTravee.Text = "Supprimer Travée";
             this.buttonSupprimerTravee.UseVisualStyleBackColor = true;
-            this.buttonSupprimerTravee.Click += new System.EventHandler(this.button1_Click_1);
+            this.buttonSupprimerTravee.Click += new System.EventHandler(this.buttonSupprimerTravee_Click);
             // 
             // buttonAjouterConvoi
             // 
@@ -178,7 +178,7 @@ namespace ConvoiCanard.View
             this.Controls.Add(this.buttonAjouterRoute);
             this.Name = "MainView";
             this.Text = " ";
-            this.Load += new System.EventHandler(this.Prototype_Load);
+            this.Load += new System.EventHandler(this.MainView_Load);
             this.ResumeLayout(false);
         }
 

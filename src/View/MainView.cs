@@ -56,7 +56,7 @@ namespace ConvoiCanard.View
             buttonSupprimerObstacle.Enabled = false;
         }
 
-        private void Prototype_Load(object sender, EventArgs e)
+        private void MainView_Load(object sender, EventArgs e)
         {
         }
 
@@ -215,7 +215,7 @@ namespace ConvoiCanard.View
             _controller.AjouterTravee((TraveeType)type, mouillee);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void buttonSupprimerTravee_Click(object sender, EventArgs e)
         {
             _controller.SupprimerTravee();
         }
