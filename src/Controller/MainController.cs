@@ -111,7 +111,7 @@ namespace ConvoiCanard.Controller
             _view.UpdateButton(_route);
         }
 
-        public void AjouterObstacle(ObstacleType obstacleType, int size)
+        public void AjouterObstacle(ObstacleType obstacleType, int position)
         {
             _routeBefore = _route.Clone() as Route;
             int _indexTravee = _view.GetSelectedTraveeIndex();
@@ -120,10 +120,10 @@ namespace ConvoiCanard.Controller
             switch (obstacleType)
             {
                 case ObstacleType.ObstacleFixe:
-                    _route.TraveeList[_indexTravee].ObstacleList.Add(new ObstacleFixe(size));
+                    _route.TraveeList[_indexTravee].ObstacleList.Add(new ObstacleFixe(position));
                     break;
                 case ObstacleType.ObstacleMobile:
-                    // Mobile obstacles start at PositionX 0 and ignore size.
+                    // Mobile obstacles start at PositionX 0 and ignore the position.
                     _route.TraveeList[_indexTravee].ObstacleList.Add(new ObstacleMobile());
                     break;
             }

@@ -284,11 +284,11 @@ namespace ConvoiCanard.View
 
         private void buttonAjouterObstacle_Click(object sender, EventArgs e)
         {
-            var type1 = 0;
-            var type2 = 0;
-            // The first value is cast to ObstacleType; the second is passed as the size.
-            new InputChooseObstacleType().GetResult(ref type1, ref type2);
-            _controller.AjouterObstacle((ObstacleType)type1, type2);
+            var type = 0;
+            var position = 0;
+            // The first value is cast to ObstacleType; the second is passed as the position.
+            new InputChooseObstacleType().GetResult(ref type, ref position);
+            _controller.AjouterObstacle((ObstacleType)type, position);
         }
 
         private void buttonGauche_Click(object sender, EventArgs e)

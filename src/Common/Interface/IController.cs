@@ -27,7 +27,7 @@ namespace ConvoiCanard.Common.Interface
         /// <summary>
         /// The int comes straight from the obstacle dialog's second value.
         /// </summary>
-        void AjouterObstacle(ObstacleType obstacleType, int size);
+        void AjouterObstacle(ObstacleType obstacleType, int position);
 
         void SupprimerObstacle();
 
