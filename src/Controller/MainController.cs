@@ -114,17 +114,17 @@ namespace ConvoiCanard.Controller
         public void AjouterObstacle(ObstacleType obstacleType, int position)
         {
             _routeBefore = _route.Clone() as Route;
-            int _indexTravee = _view.GetSelectedTraveeIndex();
-            if (_route.TraveeList[_indexTravee].ObstacleList == null)
-                _route.TraveeList[_indexTravee].ObstacleList = new List<Obstacle>();
+            int indexTravee = _view.GetSelectedTraveeIndex();
+            if (_route.TraveeList[indexTravee].ObstacleList == null)
+                _route.TraveeList[indexTravee].ObstacleList = new List<Obstacle>();
             switch (obstacleType)
             {
                 case ObstacleType.ObstacleFixe:
-                    _route.TraveeList[_indexTravee].ObstacleList.Add(new ObstacleFixe(position));
+                    _route.TraveeList[indexTravee].ObstacleList.Add(new ObstacleFixe(position));
                     break;
                 case ObstacleType.ObstacleMobile:
                     // Mobile obstacles start at PositionX 0 and ignore the position.
-                    _route.TraveeList[_indexTravee].ObstacleList.Add(new ObstacleMobile());
+                    _route.TraveeList[indexTravee].ObstacleList.Add(new ObstacleMobile());
                     break;
             }
             _view.UpdateView(_route);
@@ -147,17 +147,17 @@ namespace ConvoiCanard.Controller
             if (_route.TraveeList.Any(x => x.Convoi != null && x.Convoi.CanardList == null))
                 _route.TraveeList.Find(x => x.Convoi != null && x.Convoi.CanardList == null).Convoi.CanardList = new List<Canard>();
             // Throws if no span has a convoi.
-            var convoi =_route.TraveeList.Find(x => x.Convoi != null).Convoi.CanardList;
+            var canardList = _route.TraveeList.Find(x => x.Convoi != null).Convoi.CanardList;
             switch (type)
             {
                 case CanardType.Canard:
-                    convoi.Add(new Canard());
+                    canardList.Add(new Canard());
                     break;
                 case CanardType.CanardEnPlastique:
-                    convoi.Add(new CanardEnPlastique());
+                    canardList.Add(new CanardEnPlastique());
                     break;
                 case CanardType.CanardEnSurpoid:
-                    convoi.Add(new CanardEnSurpoid());
+                    canardList.Add(new CanardEnSurpoid());
                     break;
             }
             _view.UpdateView(_route);
@@ -167,9 +167,9 @@ namespace ConvoiCanard.Controller
         {
             _routeBefore = _route.Clone() as Route;
             // Find returns null when no convoi has ducks; nothing is removed then.
-            var convoi = _route.TraveeList.Find(x => x.Convoi != null && x.Convoi.CanardList != null && x.Convoi.CanardList.Count > 0)?.Convoi.CanardList;
-            if (convoi != null)
-                convoi.RemoveAt(convoi.Count - 1);
+            var canardList = _route.TraveeList.Find(x => x.Convoi != null && x.Convoi.CanardList != null && x.Convoi.CanardList.Count > 0)?.Convoi.CanardList;
+            if (canardList != null)
+                canardList.RemoveAt(canardList.Count - 1);
 
             _view.UpdateView(_route);
         }
@@ -251,8 +251,7 @@ namespace ConvoiCanard.Controller
         public string Inv_PeutChangerTraveeDroite()
         {
            var indexActuel = _route.TraveeList.FindIndex(x => x.Convoi != null);
-            int size = _route.TraveeList.Count;
-            if (indexActuel < 0 || indexActuel + 1 >= size)
+            if (indexActuel < 0 || indexActuel + 1 >= _route.TraveeList.Count)
                 return "pas de travée a droite!!!! ";
             return "";
         }
