@@ -269,16 +269,16 @@ namespace ConvoiCanard.View
 
         private void buttonDroite_Click(object sender, EventArgs e)
         {
-            var test = _controller.Inv_PeutChangerTraveeDroite();
+            var message = _controller.Inv_PeutChangerTraveeDroite();
             // An empty string means the move is permitted; any other text is the reason it is
             // refused.
-            if (test == "")
+            if (message == "")
             {
                 _controller.ChangerDeTravee(Direction.Droite);
             }
             else
             {
-                listBox1.Items.Insert(0, test);
+                listBox1.Items.Insert(0, message);
             }
         }
 
@@ -293,14 +293,14 @@ namespace ConvoiCanard.View
 
         private void buttonGauche_Click(object sender, EventArgs e)
         {
-            var test = _controller.Inv_PeutChangerTraveeGauche();
-            if (test == "")
+            var message = _controller.Inv_PeutChangerTraveeGauche();
+            if (message == "")
             {
                 _controller.ChangerDeTravee(Direction.Gauche);
             }
             else
             {
-                listBox1.Items.Insert(0, test);
+                listBox1.Items.Insert(0, message);
             }
         }
 
