@@ -35,10 +35,10 @@ namespace ConvoiCanard.Model
                     switch (obstacle.GetType().Name)
                     {
                         case "ObstacleFixe":
-                            ObstacleList.Add(new ObstacleFixe((obstacle as ObstacleFixe)));
+                            ObstacleList.Add(new ObstacleFixe(obstacle as ObstacleFixe));
                             break;
                         case "ObstacleMobile":
-                            ObstacleList.Add(new ObstacleMobile((obstacle as ObstacleMobile)));
+                            ObstacleList.Add(new ObstacleMobile(obstacle as ObstacleMobile));
                             break;
                     }
                 }

@@ -1,7 +1,6 @@
 using ConvoiCanard.Common.Enum;
 using ConvoiCanard.Common.InputBox;
 using ConvoiCanard.Common.Interface;
-using ConvoiCanard.Controller;
 using ConvoiCanard.Model;
 using System;
 using System.Collections.Generic;
@@ -35,8 +34,7 @@ namespace ConvoiCanard.View
 
         public void SetController(IController controller)
         {
-            // Only a MainController instance is kept; any other IController leaves the field null.
-            _controller = controller as MainController;
+            _controller = controller;
         }
 
         /// <summary>
@@ -171,7 +169,6 @@ namespace ConvoiCanard.View
             }
 
             // Once a road exists, travees can always be added.
-            buttonAjouteTravee.Enabled = true;
             buttonAjouteTravee.Enabled = true;
             buttonSupprimerTravee.Enabled = route.TraveeList != null && route.TraveeList.Count > 0;
 
